@@ -1,0 +1,49 @@
+using Microsoft.VisualBasic.CompilerServices;
+using System.ComponentModel;
+using System.Diagnostics;
+using System.Resources;
+using System.Runtime.CompilerServices;
+using System.Windows.Forms;
+
+namespace Bk4d
+{
+	[DesignerGenerated]
+	public partial class Qp09TkMr : Form
+	{
+		private IContainer components;
+
+		[DebuggerBrowsable(DebuggerBrowsableState.Never)]
+		[AccessedThroughProperty("btnsave")]
+		private Button _btnsave;
+
+		[DebuggerBrowsable(DebuggerBrowsableState.Never)]
+		[AccessedThroughProperty("TxtGroud")]
+		private TextBox _TxtGroud;
+
+		[DebuggerBrowsable(DebuggerBrowsableState.Never)]
+		[AccessedThroughProperty("lblgrom")]
+		private Label _lblgrom;
+
+		[DebuggerBrowsable(DebuggerBrowsableState.Never)]
+		[AccessedThroughProperty("rtxtsonixa")]
+		private RichTextBox _rtxtsonixa;
+
+		[DebuggerBrowsable(DebuggerBrowsableState.Never)]
+		[AccessedThroughProperty("btnclose")]
+		private Button _btnclose;
+
+		[DebuggerNonUserCode]
+		protected virtual void Dispose(bool disposing)
+		{
+			try
+			{
+				if (disposing && this.components != null)
+					this.components.Dispose();
+			}
+			finally
+			{
+				base.Dispose(disposing);
+			}
+		}
+	}
+}
