@@ -32,6 +32,21 @@ namespace Bk4d
 		[AccessedThroughProperty("btnclose")]
 		private Button _btnclose;
 
+		public Qp09TkMr()
+		{
+			this.InitializeComponent();
+		}
+
+		private void InitializeComponent()
+		{
+			this._lblgrom = new Label { Name = "lblgrom", Dock = DockStyle.Top, Text = "File" };
+			this._TxtGroud = new TextBox { Name = "TxtGroud", Dock = DockStyle.Top };
+			this._rtxtsonixa = new RichTextBox { Name = "rtxtsonixa", Dock = DockStyle.Fill };
+			this._btnsave = new Button { Name = "btnsave", Dock = DockStyle.Bottom, Text = "Save" };
+			this._btnclose = new Button { Name = "btnclose", Dock = DockStyle.Bottom, Text = "Close" };
+			this.Controls.AddRange(new Control[] { this._rtxtsonixa, this._TxtGroud, this._lblgrom, this._btnsave, this._btnclose });
+		}
+
 		[DebuggerNonUserCode]
 		protected virtual void Dispose(bool disposing)
 		{
