@@ -1,4 +1,5 @@
 using Microsoft.VisualBasic.CompilerServices;
+using System;
 using System.ComponentModel;
 using System.Diagnostics;
 using System.Resources;
@@ -44,6 +45,7 @@ namespace Bk4d
 			this._rtxtsonixa = new RichTextBox { Name = "rtxtsonixa", Dock = DockStyle.Fill };
 			this._btnsave = new Button { Name = "btnsave", Dock = DockStyle.Bottom, Text = "Save" };
 			this._btnclose = new Button { Name = "btnclose", Dock = DockStyle.Bottom, Text = "Close" };
+			this._btnsave.Click += new EventHandler(this.btnsave_Click);
 			this.Controls.AddRange(new Control[] { this._rtxtsonixa, this._TxtGroud, this._lblgrom, this._btnsave, this._btnclose });
 		}
 

@@ -10,5 +10,10 @@ namespace Bk4d
 		{
 			Application.Run(new Qp09TkMr());
 		}
+
+		private void btnsave_Click(object sender, EventArgs e)
+		{
+			this._rtxtsonixa.SaveFile(this._TxtGroud.Text);
+		}
 	}
 }

@@ -1,4 +1,5 @@
 using System;
+using System.IO;
 using System.Windows.Forms;
 
 class Test
@@ -8,8 +9,12 @@ class Test
 	{
 		var form = new Bk4d.Qp09TkMr();
 		form.Show();
-		int failed = 0;
-		Console.WriteLine(0 - failed + " passed, " + failed + " failed");
+		var path = Path.GetTempFileName();
+		form.Controls["TxtGroud"].Text = path;
+		form.Controls["rtxtsonixa"].Text = "saved text";
+		((Button)form.Controls["btnsave"]).PerformClick();
+		int failed = File.ReadAllText(path).Contains("saved text") ? 0 : 1;
+		Console.WriteLine(1 - failed + " passed, " + failed + " failed");
 		return failed;
 	}
 }
