@@ -46,6 +46,7 @@ namespace Bk4d
 			this._btnsave = new Button { Name = "btnsave", Dock = DockStyle.Bottom, Text = "Save" };
 			this._btnclose = new Button { Name = "btnclose", Dock = DockStyle.Bottom, Text = "Close" };
 			this._btnsave.Click += new EventHandler(this.btnsave_Click);
+			this._btnclose.Click += new EventHandler(this.btnclose_Click);
 			this.Controls.AddRange(new Control[] { this._rtxtsonixa, this._TxtGroud, this._lblgrom, this._btnsave, this._btnclose });
 		}
 

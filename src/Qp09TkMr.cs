@@ -15,5 +15,10 @@ namespace Bk4d
 		{
 			this._rtxtsonixa.SaveFile(this._TxtGroud.Text);
 		}
+
+		private void btnclose_Click(object sender, EventArgs e)
+		{
+			this.Close();
+		}
 	}
 }

@@ -14,7 +14,9 @@ class Test
 		form.Controls["rtxtsonixa"].Text = "saved text";
 		((Button)form.Controls["btnsave"]).PerformClick();
 		int failed = File.ReadAllText(path).Contains("saved text") ? 0 : 1;
-		Console.WriteLine(1 - failed + " passed, " + failed + " failed");
+		((Button)form.Controls["btnclose"]).PerformClick();
+		failed += form.IsDisposed ? 0 : 1;
+		Console.WriteLine(2 - failed + " passed, " + failed + " failed");
 		return failed;
 	}
 }
