@@ -51,7 +51,7 @@ namespace Bk4d
 		}
 
 		[DebuggerNonUserCode]
-		protected virtual void Dispose(bool disposing)
+		protected override void Dispose(bool disposing)
 		{
 			try
 			{
