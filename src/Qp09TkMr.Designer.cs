@@ -18,8 +18,8 @@ namespace Bk4d
 		private Button _btnsave;
 
 		[DebuggerBrowsable(DebuggerBrowsableState.Never)]
-		[AccessedThroughProperty("TxtGroud")]
-		private TextBox _TxtGroud;
+		[AccessedThroughProperty("TxtFile")]
+		private TextBox _TxtFile;
 
 		[DebuggerBrowsable(DebuggerBrowsableState.Never)]
 		[AccessedThroughProperty("lblgrom")]
@@ -41,13 +41,13 @@ namespace Bk4d
 		private void InitializeComponent()
 		{
 			this._lblgrom = new Label { Name = "lblgrom", Dock = DockStyle.Top, Text = "File" };
-			this._TxtGroud = new TextBox { Name = "TxtGroud", Dock = DockStyle.Top };
+			this._TxtFile = new TextBox { Name = "TxtFile", Dock = DockStyle.Top };
 			this._rtxtsonixa = new RichTextBox { Name = "rtxtsonixa", Dock = DockStyle.Fill };
 			this._btnsave = new Button { Name = "btnsave", Dock = DockStyle.Bottom, Text = "Save" };
 			this._btnclose = new Button { Name = "btnclose", Dock = DockStyle.Bottom, Text = "Close" };
 			this._btnsave.Click += new EventHandler(this.btnsave_Click);
 			this._btnclose.Click += new EventHandler(this.btnclose_Click);
-			this.Controls.AddRange(new Control[] { this._rtxtsonixa, this._TxtGroud, this._lblgrom, this._btnsave, this._btnclose });
+			this.Controls.AddRange(new Control[] { this._rtxtsonixa, this._TxtFile, this._lblgrom, this._btnsave, this._btnclose });
 		}
 
 		[DebuggerNonUserCode]

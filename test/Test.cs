@@ -10,7 +10,7 @@ class Test
 		var form = new Bk4d.Qp09TkMr();
 		form.Show();
 		var path = Path.GetTempFileName();
-		form.Controls["TxtGroud"].Text = path;
+		form.Controls["TxtFile"].Text = path;
 		form.Controls["rtxtsonixa"].Text = "saved text";
 		((Button)form.Controls["btnsave"]).PerformClick();
 		int failed = File.ReadAllText(path).Contains("saved text") ? 0 : 1;
