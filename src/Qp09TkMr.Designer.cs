@@ -22,8 +22,8 @@ namespace Bk4d
 		private TextBox _TxtFile;
 
 		[DebuggerBrowsable(DebuggerBrowsableState.Never)]
-		[AccessedThroughProperty("lblgrom")]
-		private Label _lblgrom;
+		[AccessedThroughProperty("lblfile")]
+		private Label _lblfile;
 
 		[DebuggerBrowsable(DebuggerBrowsableState.Never)]
 		[AccessedThroughProperty("rtxtsonixa")]
@@ -40,14 +40,14 @@ namespace Bk4d
 
 		private void InitializeComponent()
 		{
-			this._lblgrom = new Label { Name = "lblgrom", Dock = DockStyle.Top, Text = "File" };
+			this._lblfile = new Label { Name = "lblfile", Dock = DockStyle.Top, Text = "File" };
 			this._TxtFile = new TextBox { Name = "TxtFile", Dock = DockStyle.Top };
 			this._rtxtsonixa = new RichTextBox { Name = "rtxtsonixa", Dock = DockStyle.Fill };
 			this._btnsave = new Button { Name = "btnsave", Dock = DockStyle.Bottom, Text = "Save" };
 			this._btnclose = new Button { Name = "btnclose", Dock = DockStyle.Bottom, Text = "Close" };
 			this._btnsave.Click += new EventHandler(this.btnsave_Click);
 			this._btnclose.Click += new EventHandler(this.btnclose_Click);
-			this.Controls.AddRange(new Control[] { this._rtxtsonixa, this._TxtFile, this._lblgrom, this._btnsave, this._btnclose });
+			this.Controls.AddRange(new Control[] { this._rtxtsonixa, this._TxtFile, this._lblfile, this._btnsave, this._btnclose });
 		}
 
 		[DebuggerNonUserCode]
