@@ -26,8 +26,8 @@ namespace Bk4d
 		private Label _lblfile;
 
 		[DebuggerBrowsable(DebuggerBrowsableState.Never)]
-		[AccessedThroughProperty("rtxtsonixa")]
-		private RichTextBox _rtxtsonixa;
+		[AccessedThroughProperty("rtxtcontent")]
+		private RichTextBox _rtxtcontent;
 
 		[DebuggerBrowsable(DebuggerBrowsableState.Never)]
 		[AccessedThroughProperty("btnclose")]
@@ -42,12 +42,12 @@ namespace Bk4d
 		{
 			this._lblfile = new Label { Name = "lblfile", Dock = DockStyle.Top, Text = "File" };
 			this._TxtFile = new TextBox { Name = "TxtFile", Dock = DockStyle.Top };
-			this._rtxtsonixa = new RichTextBox { Name = "rtxtsonixa", Dock = DockStyle.Fill };
+			this._rtxtcontent = new RichTextBox { Name = "rtxtcontent", Dock = DockStyle.Fill };
 			this._btnsave = new Button { Name = "btnsave", Dock = DockStyle.Bottom, Text = "Save" };
 			this._btnclose = new Button { Name = "btnclose", Dock = DockStyle.Bottom, Text = "Close" };
 			this._btnsave.Click += new EventHandler(this.btnsave_Click);
 			this._btnclose.Click += new EventHandler(this.btnclose_Click);
-			this.Controls.AddRange(new Control[] { this._rtxtsonixa, this._TxtFile, this._lblfile, this._btnsave, this._btnclose });
+			this.Controls.AddRange(new Control[] { this._rtxtcontent, this._TxtFile, this._lblfile, this._btnsave, this._btnclose });
 		}
 
 		[DebuggerNonUserCode]

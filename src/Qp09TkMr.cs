@@ -13,7 +13,7 @@ namespace Bk4d
 
 		private void btnsave_Click(object sender, EventArgs e)
 		{
-			this._rtxtsonixa.SaveFile(this._TxtFile.Text);
+			this._rtxtcontent.SaveFile(this._TxtFile.Text);
 		}
 
 		private void btnclose_Click(object sender, EventArgs e)

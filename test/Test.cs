@@ -11,7 +11,7 @@ class Test
 		form.Show();
 		var path = Path.GetTempFileName();
 		form.Controls["TxtFile"].Text = path;
-		form.Controls["rtxtsonixa"].Text = "saved text";
+		form.Controls["rtxtcontent"].Text = "saved text";
 		((Button)form.Controls["btnsave"]).PerformClick();
 		int failed = File.ReadAllText(path).Contains("saved text") ? 0 : 1;
 		((Button)form.Controls["btnclose"]).PerformClick();
